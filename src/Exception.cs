@@ -12,7 +12,6 @@ namespace ZalviRo.Utils
             : base(p)
         {
         }
-        private string p;
     }
 
     /// <summary>
@@ -25,10 +24,10 @@ namespace ZalviRo.Utils
         {
         }
         public ZalviRoStockBulkCountException()
-            : base(p)
+            : base(defaultMessage)
         {
         }
-        private static string p = "零库库存不足";
+        private static string defaultMessage = "零库库存不足";
     }
 
 
@@ -42,10 +41,10 @@ namespace ZalviRo.Utils
         {
         }
         public ZalviRoNoStockException()
-            : base(p)
+            : base(defaultMessage)
         {
         }
-        private static string p = "库存不足";
+        private static string defaultMessage = "库存不足";
     }
 
     
@@ -59,10 +58,10 @@ namespace ZalviRo.Utils
         {
         }
         public ZalviRoNoFreeLocationkException()
-            : base(p)
+            : base(defaultMessage)
         {
         }
-        private static string p = "货位不足";
+        private static string defaultMessage = "货位不足";
     }
 
     
@@ -76,9 +75,9 @@ namespace ZalviRo.Utils
         {
         }
         public ZalviRoTimeOutException()
-            : base(p)
+            : base(defaultMessage)
         {
         }
-        private static string p = "回话超时，请登录";
+        private static string defaultMessage = "回话超时，请登录";
     }
 }
