@@ -67,14 +67,11 @@ public class DESEncrypt
     public static string Decrypt(string Text, string sKey)
     {
         DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-        int len;
-        len = Text.Length / 2;
+        int len = Text.Length / 2;
         byte[] inputByteArray = new byte[len];
-        int x, i;
-        for (x = 0; x < len; x++)
+        for (int x = 0; x < len; x++)
         {
-            i = Convert.ToInt32(Text.Substring(x * 2, 2), 16);
-            inputByteArray[x] = (byte)i;
+            inputByteArray[x] = (byte)Convert.ToInt32(Text.Substring(x * 2, 2), 16);
         }
         des.Key = ASCIIEncoding.ASCII.GetBytes(FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
         des.IV = ASCIIEncoding.ASCII.GetBytes(FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
