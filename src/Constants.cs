@@ -135,7 +135,7 @@ namespace ZalviRo.Utils
     public enum enumFlowTaskType
     {
         /// <summary>
-        /// Sixteen positional task kinds from 0; they cover both put-away and take-down steps, so a
+        /// Eleven positional task kinds from 0; they cover both put-away and take-down steps, so a
         /// filter on a value range must be checked against this exact order.
         /// </summary>
         预到收货上架 = 0,

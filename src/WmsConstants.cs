@@ -220,7 +220,7 @@ namespace ZalviRo.Utils
         /// </summary>
         public static string ORDER_PRI_PICK = "PK";
         /// <summary>
-        /// Document-number prefixes; RP and RPO, TR and TRI/TRO share leading letters, so classify
+        /// Document-number prefixes; PK and PKI, TR and TRI/TRO share leading letters, so classify
         /// numbers by exact prefix, longest first, never by StartsWith on the shorter one.
         /// </summary>
         public static string ORDER_PRI_RPO = "RP";

@@ -1,6 +1,6 @@
 namespace ZalviRo.Utils
 {
-    // <summary>
+    /// <summary>
     /// 数据库操作结果枚举
     /// </summary>
     public enum enumDbResult
